@@ -15,40 +15,19 @@ using SolvoRio.Library.eTable;
 using SolvoRio.Library.MsgForm_Control;
 using SolvoRio.Library.Standard_Form;
 using SolvoRio.Library.Settings_Form;
-using SolvoRio.uCApplControl;
 
-using SolvoRio.RA_LiveService;
-using SolvoRio.RA_LiveService.Appl_Control;
-using SolvoRio.RA_LiveService.Appl_Download;
-using SolvoRio.RA_LiveService.Partner_List;
 
 using SolvoRio.RA_TrxDBClass;
-using SolvoRio.RA_TrxDBClass.General_Form;
 using SolvoRio.RA_TrxDBClass.Control_Form;
 
-using SolvoRio.RA_TrxDBClass.PortCall;
-using SolvoRio.RA_TrxDBClass.GateAccess;
 
-using SolvoRio.uCDBClass.Codelist_Master;
-using SolvoRio.uCustomsMFT;
-using SolvoRio.uCustomsMFT.VesselSubmit;
-using SolvoRio.uCustomsMFT.CTMovement;
-using SolvoRio.uCustomsMFT.ExportDoc;
-using SolvoRio.uCustomsFOT;
-using SolvoRio.uCustomsMFT.DeliverOrder;
-using SolvoRio.uCustomsMFT.eDepot;
-using SolvoRio.uCustomsMFT.MFTAmend;
 
 using DevExpress.XtraBars;
 
 using System.Data.SqlClient;
 using DevExpress.Utils;
 
-using SolvoRio.uCLocalClass.LiveService.Trading_Ocean;
-using SolvoRio.uCustoms_ClassLibrary.CodeList;
-using SolvoRio.uCLocalClass.LiveService;
 
-using SolvoRio.uCLocalClass;
 
 
 namespace SolvoRio.eManifest_System

@@ -1,0 +1,73 @@
+using System.Data;
+using System.Linq;
+using Mono.Data.Sqlite;
+
+namespace SolvoRio.Library.DBLayer
+{
+    /// <summary>
+    /// Carries the database file (DB_Name), the table the next call works on (SQL_Table) and the
+    /// System_ID, and runs SQL on that database. Values are always passed as parameters @p0, @p1, ...
+    /// </summary>
+    public class DBLayer_Value
+    {
+        public string DB_Name = Library_Resources.RA_LicensInfo.Profile_DBServer;
+        public string SQL_Table = "";
+        public string System_ID = "";
+
+        private SqliteCommand Command(SqliteConnection Conn, string s_SQL, object[] Values)
+        {
+            SqliteCommand Cmd = new SqliteCommand(s_SQL, Conn);
+            for (int i = 0; i < Values.Length; i++)
+            {
+                Cmd.Parameters.AddWithValue("@p" + i, Values[i] ?? System.DBNull.Value);
+            }
+            return Cmd;
+        }
+
+        public DataTable Get_Table(string s_SQL, params object[] Values)
+        {
+            DataTable _Table = new DataTable(SQL_Table);
+            using (SqliteConnection Conn = new SqliteConnection("Data Source=" + DB_Name))
+            {
+                Conn.Open();
+                using (SqliteDataReader Reader = Command(Conn, s_SQL, Values).ExecuteReader())
+                {
+                    _Table.Load(Reader);
+                }
+            }
+            return _Table;
+        }
+
+        public int Execute(string s_SQL, params object[] Values)
+        {
+            using (SqliteConnection Conn = new SqliteConnection("Data Source=" + DB_Name))
+            {
+                Conn.Open();
+                return Command(Conn, s_SQL, Values).ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// Writes the changed rows of a grid's table back to the table of that name, keyed on its
+        /// first column: deleted rows are deleted, new and changed rows replace the stored ones.
+        /// </summary>
+        public void Save_Table(DataTable _Data)
+        {
+            string s_Key = _Data.Columns[0].ColumnName;
+            string s_Columns = string.Join(", ", _Data.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            string s_Values = string.Join(", ", _Data.Columns.Cast<DataColumn>().Select(c => "@p" + c.Ordinal));
+            foreach (DataRow Row in _Data.Rows)
+            {
+                if (Row.RowState == DataRowState.Deleted || Row.RowState == DataRowState.Modified)
+                {
+                    Execute("DELETE FROM " + _Data.TableName + " WHERE " + s_Key + " = @p0", Row[0, DataRowVersion.Original]);
+                }
+                if (Row.RowState == DataRowState.Added || Row.RowState == DataRowState.Modified)
+                {
+                    Execute("INSERT OR REPLACE INTO " + _Data.TableName + " (" + s_Columns + ") VALUES (" + s_Values + ")", Row.ItemArray);
+                }
+            }
+            _Data.AcceptChanges();
+        }
+    }
+}
