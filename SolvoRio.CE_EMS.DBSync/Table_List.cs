@@ -2,7 +2,8 @@ namespace SolvoRio.CE_EMS.DBSync
 {
     /// <summary>
     /// The tables of the e-manifest database, as "Table: Column, Column REAL, ...". A column is
-    /// TEXT unless a type follows its name; the first column is the table's key.
+    /// TEXT unless a type follows its name; the first column is the table's key. A table named
+    /// alone is a code list: "Code, Description".
     /// EMS_Utility.DB_Sync.SQL_Table creates what is missing from this list.
     /// </summary>
     public static class Table_List
@@ -16,45 +17,20 @@ namespace SolvoRio.CE_EMS.DBSync
             "System_Setting: Setting_ID, Setting_Value",
             "Update_Manager: ROC_No, Update_Date",
             // -- Code and master tables
-            "CT_SizeType: Code, Description",
-            "CT_Type: Code, Description",
-            "Country: Code, Description",
-            "Currency: Code, Description",
-            "Package_Type: Code, Description",
-            "Port_Code: Code, Description",
-            "UOM_Unit: Code, Description",
-            "CT_GoodsType: Code, Description",
-            "CT_KindType: Code, Description",
-            "CT_LoadType: Code, Description",
-            "Amend_Reason: Code, Description",
-            "Cancel_Reason: Code, Description",
-            "Cargo_Class: Code, Description",
-            "Purpose_Call: Code, Description",
-            "Brand_Type: Code, Description",
+            "CT_SizeType", "CT_Type", "Country", "Currency", "Package_Type", "Port_Code", "UOM_Unit",
+            "CT_GoodsType", "CT_KindType", "CT_LoadType", "Amend_Reason", "Cancel_Reason", "Cargo_Class",
+            "Purpose_Call", "Brand_Type",
             "Model_Type: Code, Description, Brand_Type",
-            "Car_Type: Code, Description",
-            "Document_Type: Code, Description",
-            "Multi_Mode: Code, Description",
-            "Stake_Holder: Code, Description",
-            "Vessel_Type: Code, Description",
-            "STA_Code: Code, Description",
-            "Storage_Location: Code, Description",
-            "EMS_Cargo_Class: Code, Description",
+            "Car_Type", "Document_Type", "Multi_Mode", "Stake_Holder", "Vessel_Type", "STA_Code",
+            "Storage_Location", "EMS_Cargo_Class",
             "PDK2017_Tariff: HS_Code, Description",
             "HS_SubHeading: HS_Code, Description",
             "Country_State: Code, Description, Country",
             "Country_City: Code, Description, Country_State",
-            "PortOpr_ID: Code, Description",
-            "Custom_Station: Code, Description",
-            "Entry_Point: Code, Description",
-            "Pilotage_Tugboat: Code, Description",
-            "Port_Station: Code, Description",
-            "Port_Terminal: Code, Description",
-            "CT_Status: Code, Description",
-            "SMK_Cargo_Class: Code, Description",
-            "Vessel_JV: Code, Description",
+            "PortOpr_ID", "Custom_Station", "Entry_Point", "Pilotage_Tugboat", "Port_Station",
+            "Port_Terminal", "CT_Status", "SMK_Cargo_Class", "Vessel_JV",
             "SMK_Vessel: Vessel_ID, Vessel_Name, Call_Sign, IMO_No, Flag",
-            "SMK_Vessel_Type: Code, Description",
+            "SMK_Vessel_Type",
             "Local_Trader: Code, Name, Address, ROC_No",
             "Oversea_Trader: Code, Name, Address, ROC_No",
             "Shipping_Agent: Code, Name, Address, ROC_No",
@@ -67,7 +43,7 @@ namespace SolvoRio.CE_EMS.DBSync
             "Std_Text_MilaTro: Code, Std_Text",
             "Match_Word: Word, Match_To",
             "UNDG_No: UN_No, Description, IMO_Class",
-            "IMO_Class: Code, Description",
+            "IMO_Class",
             // -- Documents (Status and uC_Reference come from the customs responses)
             "Journey: Journey_No, Voyage_No, Vessel_ID, Port_Code, Purpose_Call, ETA, ETD, Schedule_Date, Slot_Agent, Status, uC_Reference",
             "Ocean_BL: BL_No, Journey_No, SCN_No, Shipper, Consignee, Port_Loading, Port_Discharge, Packages INTEGER, Package_Unit, Weight REAL, Goods_Description, Status, uC_Reference",

@@ -57,7 +57,7 @@ namespace SolvoRio.Tests
         }
 
         /// <summary>The stand-in host on the tests' App.config address, with a copy of its data.</summary>
-        protected void Start_Host()
+        protected string Start_Host()
         {
             string s_Data = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(s_Data);
@@ -67,6 +67,7 @@ namespace SolvoRio.Tests
             }
             Host_Server.Start(ConfigurationManager.AppSettings["LiveService_URL"].Replace("live/", ""), s_Data);
             lHost = true;
+            return s_Data;
         }
 
         /// <summary>The main window as Program.Main starts it for the logged-in user, after its load step.</summary>

@@ -22,8 +22,10 @@ namespace SolvoRio.RA_Menu
                 DBLayer_Value DB = new DBLayer_Value();
                 foreach (string s_Entry in Table_List.Tables)
                 {
-                    string s_Table = s_Entry.Split(':')[0].Trim();
-                    List<string> Columns = s_Entry.Split(':')[1].Split(',').Select(c => c.Trim()).ToList();
+                    // A table named alone takes the code list's columns.
+                    string[] Parts = (s_Entry + ": Code, Description").Split(':');
+                    string s_Table = Parts[0].Trim();
+                    List<string> Columns = Parts[1].Split(',').Select(c => c.Trim()).ToList();
                     DB.Execute("CREATE TABLE IF NOT EXISTS " + s_Table + " (" + Columns[0] + " PRIMARY KEY)");
                     List<string> Existing = DB.Get_Table("PRAGMA table_info(" + s_Table + ")").Rows.Cast<DataRow>()
                         .Select(r => r["name"].ToString()).ToList();

@@ -1,8 +1,4 @@
-// Stand-in for DevExpress (DevExpress.XtraBars.Ribbon), written on plain Windows Forms from the project's callers.
-using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Windows.Forms;
+// Stand-in for DevExpress, written from the project's callers.
 using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraBars.Ribbon;
@@ -27,46 +23,23 @@ public class GalleryItemClickEventArgs : EventArgs
     public GalleryItem Item { get; set; }
 }
 
-public class RibbonItemCollection
+public class RibbonItemCollection : ItemCollection<BarItem> { }
+
+public class RibbonPageCollection : ItemCollection<RibbonPage> { }
+
+public class RibbonPageGroupCollection : ItemCollection<RibbonPageGroup> { }
+
+public class RibbonControl : TabControl
 {
-    readonly List<BarItem> list = new();
-
-    public void Add(BarItem item) => list.Add(item);
-    public void AddRange(BarItem[] items) => list.AddRange(items);
-}
-
-public class RibbonPageCollection
-{
-    internal readonly List<RibbonPage> List = new();
-    internal Action Changed = () => { };
-
-    public void Add(RibbonPage page) => AddRange(new[] { page });
-
-    public void AddRange(RibbonPage[] pages)
-    {
-        List.AddRange(pages);
-        Changed();
-    }
-}
-
-public class RibbonPageGroupCollection
-{
-    internal Action<RibbonPageGroup> Added = _ => { };
-
-    public void Add(RibbonPageGroup group) => Added(group);
-    public void AddRange(RibbonPageGroup[] groups) { foreach (var group in groups) Added(group); }
-}
-
-public class RibbonControl : Control
-{
-    readonly TabControl tabs = new() { Dock = DockStyle.Fill };
-
     public RibbonControl()
     {
         Dock = DockStyle.Top;
         Height = 215;
-        Controls.Add(tabs);
-        Pages.Changed = SyncTabs;
+        Pages.Added = page =>
+        {
+            page.Ribbon = this;
+            SyncTabs();
+        };
     }
 
     public RibbonControlStyle RibbonStyle { get; set; }
@@ -75,76 +48,56 @@ public class RibbonControl : Control
 
     internal void SyncTabs()
     {
-        var selected = tabs.SelectedTab;
-        tabs.TabPages.Clear();
-        foreach (var page in Pages.List)
-        {
-            page.Ribbon = this;
-            if (page.Visible) tabs.TabPages.Add(page.Tab);
-        }
-        if (selected != null && tabs.TabPages.Contains(selected)) tabs.SelectedTab = selected;
+        TabPages.Clear();
+        foreach (var page in Pages.List.Where(x => x.Visible)) TabPages.Add(page.Tab);
     }
 }
 
 public class RibbonPage
 {
     bool visible = true;
-    internal readonly TabPage Tab = new();
+    internal readonly TabPage Tab;
     internal RibbonControl Ribbon;
 
-    public RibbonPage()
+    public RibbonPage(string text = null)
     {
         var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
+        Tab = new TabPage(text);
         Tab.Controls.Add(flow);
         Groups.Added = group => flow.Controls.Add(group.Box);
     }
-
-    public RibbonPage(string text) : this() => Text = text;
 
     public string Text { get => Tab.Text; set => Tab.Text = value; }
     public bool Visible { get => visible; set { visible = value; Ribbon?.SyncTabs(); } }
     public RibbonPageGroupCollection Groups { get; } = new();
 }
 
-// A captioned box holding a ToolStrip of its links' views.
 public class RibbonPageGroup
 {
     bool visible = true;
     internal readonly GroupBox Box = new() { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
 
-    public RibbonPageGroup()
+    public RibbonPageGroup(string text = null)
     {
         var strip = new ToolStrip { Dock = DockStyle.None, GripStyle = ToolStripGripStyle.Hidden, Location = new Point(4, 18) };
         Box.Controls.Add(strip);
+        Box.Text = text;
         ItemLinks.Added = item => strip.Items.Add(item.CreateView(false));
     }
 
-    public RibbonPageGroup(string text) : this() => Text = text;
-
-    public string Text
-    {
-        get => Box.Text;
-        set
-        {
-            Box.Text = value;
-            Box.MinimumSize = new Size(TextRenderer.MeasureText(value, Box.Font).Width + 16, 0);
-        }
-    }
-
+    public string Text { get => Box.Text; set => Box.Text = value; }
     public bool Enabled { get => Box.Enabled; set => Box.Enabled = value; }
     public bool Visible { get => visible; set => Box.Visible = visible = value; }
     public BarItemLinkCollection ItemLinks { get; } = new();
 }
 
-public class RibbonStatusBar : Control
+public class RibbonStatusBar : StatusStrip
 {
     public RibbonStatusBar()
     {
-        var strip = new StatusStrip { Dock = DockStyle.Fill };
-        Dock = DockStyle.Bottom;
+        AutoSize = false;
         Height = 26;
-        Controls.Add(strip);
-        ItemLinks.Added = item => strip.Items.Add(item.CreateView(false));
+        ItemLinks.Added = item => Items.Add(item.CreateView(false));
     }
 
     public RibbonControl Ribbon { get; set; }

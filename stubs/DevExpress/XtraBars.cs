@@ -1,11 +1,5 @@
-// Stand-in for DevExpress (DevExpress.XtraBars), written on plain Windows Forms from the project's callers.
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
+// Stand-in for DevExpress, written from the project's callers.
 using DevExpress.LookAndFeel;
-using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors.Repository;
 
@@ -15,10 +9,9 @@ public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime 
 
 public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-public class ItemClickEventArgs : EventArgs
+public class ItemClickEventArgs(BarItem item) : EventArgs
 {
-    public ItemClickEventArgs(BarItem item) => Item = item;
-    public BarItem Item { get; }
+    public BarItem Item { get; } = item;
 }
 
 public class BarItemAppearance
@@ -27,36 +20,21 @@ public class BarItemAppearance
     public AppearanceObject Hovered { get; } = new();
 }
 
-public class BarItemLinkCollection
-{
-    internal readonly List<BarItem> List = new();
-    internal Action<BarItem> Added = _ => { };
+public class BarItemLinkCollection : ItemCollection<BarItem> { }
 
-    public int Count => List.Count;
-    public BarItem this[int index] => List[index];
-
-    public void Add(BarItem item)
-    {
-        List.Add(item);
-        Added(item);
-    }
-
-    public void AddRange(BarItem[] items) { foreach (var item in items) Add(item); }
-}
-
-// Each place a link to an item is shown holds a ToolStripItem view of it; the item keeps its views in step.
+// A ToolStripItem view per place the item is shown, kept in step with it.
 public abstract class BarItem : Component
 {
     string caption;
     BarItemVisibility visibility;
     bool enabled = true;
-    internal readonly List<ToolStripItem> Views = new();
+    internal readonly List<ToolStripItem> Views = [];
 
-    public BarItem() => ItemAppearance.Normal.Changed += Sync;
-    public BarItem(string caption, ItemClickEventHandler itemClick = null) : this()
+    public BarItem(string caption = null, ItemClickEventHandler itemClick = null)
     {
         this.caption = caption;
         ItemClick += itemClick;
+        ItemAppearance.Normal.Changed += Sync;
     }
 
     public string Caption { get => caption; set { caption = value; Sync(); } }
@@ -86,31 +64,24 @@ public abstract class BarItem : Component
         view.ForeColor = ItemAppearance.Normal.ForeColor;
     }
 
-    internal void Sync() { foreach (var view in Views) Update(view); }
+    internal void Sync() => Views.ForEach(Update);
 }
 
-public class BarButtonItem : BarItem
-{
-    public BarButtonItem(string caption = null, ItemClickEventHandler itemClick = null) : base(caption, itemClick) { }
-}
+public class BarButtonItem(string caption = null, ItemClickEventHandler itemClick = null) : BarItem(caption, itemClick) { }
 
 public class BarHeaderItem : BarItem { }
 
 public class BarListItem : BarItem { }
 
-public class BarStaticItem : BarItem
+public class BarStaticItem(string caption = null) : BarItem(caption)
 {
-    public BarStaticItem(string caption = null) : base(caption) { }
-
     internal override ToolStripItem NewView(bool inMenu) => new ToolStripLabel();
 }
 
 public class BarSubItem : BarItem
 {
-    public BarSubItem(string caption = null) : base(caption) => ItemLinks.Added = item =>
-    {
-        foreach (ToolStripDropDownItem view in Views) view.DropDownItems.Add(item.CreateView(true));
-    };
+    public BarSubItem(string caption = null) : base(caption) =>
+        ItemLinks.Added = item => Views.ForEach(view => ((ToolStripDropDownItem)view).DropDownItems.Add(item.CreateView(true)));
 
     public BarItemLinkCollection ItemLinks { get; } = new();
 
@@ -122,11 +93,9 @@ public class BarSubItem : BarItem
     }
 }
 
-public class BarCheckItem : BarItem
+public class BarCheckItem(string caption = null) : BarItem(caption)
 {
     bool isChecked;
-
-    public BarCheckItem(string caption = null) : base(caption) { }
 
     public event ItemClickEventHandler CheckedChanged;
 
@@ -148,20 +117,20 @@ public class BarCheckItem : BarItem
         base.PerformClick();
     }
 
+    // Shows a check mark on toolbars too.
+    internal override ToolStripItem NewView(bool inMenu) => new ToolStripMenuItem();
+
     internal override void Update(ToolStripItem view)
     {
         base.Update(view);
-        if (view is ToolStripButton button) button.Checked = isChecked;
-        if (view is ToolStripMenuItem menuItem) menuItem.Checked = isChecked;
+        ((ToolStripMenuItem)view).Checked = isChecked;
     }
 }
 
-public class BarEditItem : BarItem
+public class BarEditItem(string caption = null, ItemClickEventHandler itemClick = null) : BarItem(caption, itemClick)
 {
     object editValue;
     int editWidth;
-
-    public BarEditItem(string caption = null, ItemClickEventHandler itemClick = null) : base(caption, itemClick) { }
 
     public object EditValue { get => editValue; set { editValue = value; Sync(); } }
     public int EditWidth { get => editWidth; set { editWidth = value; Sync(); } }
@@ -178,27 +147,17 @@ public class BarEditItem : BarItem
     }
 }
 
-public class SkinRibbonGalleryBarItem : BarItem
+public class SkinRibbonGalleryBarItem : BarSubItem
 {
-    public SkinRibbonGalleryBarItem(string caption = null) : base(caption) { }
-
-    public event GalleryItemClickEventHandler GalleryItemClick;
-
-    internal override ToolStripItem NewView(bool inMenu)
+    public SkinRibbonGalleryBarItem(string caption = null) : base(caption)
     {
-        ToolStripDropDownItem view = inMenu ? new ToolStripMenuItem() : new ToolStripDropDownButton();
         foreach (var skin in UserLookAndFeel.Skins)
-            view.DropDownItems.Add(skin, null, (s, e) =>
+            ItemLinks.Add(new BarButtonItem(skin, (s, e) =>
             {
                 UserLookAndFeel.Default.SetSkinStyle(skin);
                 GalleryItemClick?.Invoke(this, new GalleryItemClickEventArgs { Item = new GalleryItem { Caption = skin } });
-            });
-        return view;
+            }));
     }
 
-    internal override void Update(ToolStripItem view)
-    {
-        base.Update(view);
-        view.Text = Caption ?? "Skins";
-    }
+    public event GalleryItemClickEventHandler GalleryItemClick;
 }

@@ -1,6 +1,4 @@
-// Stand-in for DevExpress (DevExpress.XtraEditors.Repository), written on plain Windows Forms from the project's callers.
-using DevExpress.Utils;
-
+// Stand-in for DevExpress, written from the project's callers.
 namespace DevExpress.XtraEditors.Repository;
 
 public class RepositoryItem

@@ -1,9 +1,5 @@
-// Stand-in for DevExpress (DevExpress.XtraEditors), written on plain Windows Forms from the project's callers.
-using System;
-using System.Drawing;
-using System.Linq;
+// Stand-in for DevExpress, written from the project's callers.
 using System.Text.RegularExpressions;
-using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 
 namespace DevExpress.XtraEditors;
@@ -33,20 +29,15 @@ public class XtraMessageBoxArgs
 
 public static class XtraMessageBox
 {
-    public static DialogResult Show(string text) => Show(text, "");
-    public static DialogResult Show(string text, string caption) => Show(text, caption, MessageBoxButtons.OK);
-
-    public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) =>
-        Show(text, caption, buttons, MessageBoxIcon.None);
-
-    // "YesNoCancel" -> Yes, No, Cancel; "OKCancel" -> OK, Cancel.
-    public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) =>
-        Show(new XtraMessageBoxArgs
-        {
-            Text = text, Caption = caption,
-            Buttons = Regex.Matches(buttons.ToString(), "OK|[A-Z][a-z]+").Cast<Match>()
-                .Select(m => (DialogResult)Enum.Parse(typeof(DialogResult), m.Value)).ToArray()
-        });
+    // Buttons: "YesNoCancel" -> Yes, No, Cancel.
+    public static DialogResult Show(string text, string caption = "", MessageBoxButtons buttons = MessageBoxButtons.OK,
+        MessageBoxIcon icon = MessageBoxIcon.None) => Show(new XtraMessageBoxArgs
+    {
+        Text = text,
+        Caption = caption,
+        Buttons = Regex.Matches(buttons.ToString(), "OK|[A-Z][a-z]+").Cast<Match>()
+            .Select(m => (DialogResult)Enum.Parse(typeof(DialogResult), m.Value)).ToArray()
+    });
 
     public static DialogResult Show(XtraMessageBoxArgs args)
     {
@@ -63,35 +54,27 @@ public class XtraMessageBoxForm : XtraForm
         FormBorderStyle = FormBorderStyle.FixedDialog;
         MaximizeBox = MinimizeBox = ShowInTaskbar = false;
         StartPosition = FormStartPosition.CenterScreen;
-        var results = args.Buttons is { Length: > 0 } ? args.Buttons : new[] { DialogResult.OK };
-        var textSize = TextRenderer.MeasureText(args.Text ?? "", Font, new Size(560, 0), TextFormatFlags.WordBreak);
-        int width = Math.Max(textSize.Width, results.Length * 85) + 32;
-        ClientSize = new Size(width, textSize.Height + 76);
-        Controls.Add(new Label { Text = args.Text, Location = new Point(16, 16), Size = textSize + new Size(4, 4) });
-        for (int i = 0; i < results.Length; i++)
-            Controls.Add(new Button
-            {
-                Text = results[i].ToString(), DialogResult = results[i], Size = new Size(75, 26),
-                Location = new Point(width - 16 - (results.Length - i) * 85 + 10, textSize.Height + 36)
-            });
-        var first = (Button)Controls[1];
-        AcceptButton = first;
+        var size = TextRenderer.MeasureText(args.Text ?? "", Font, new Size(560, 0), TextFormatFlags.WordBreak);
+        Controls.Add(new Label { Text = args.Text, Bounds = new Rectangle(16, 16, size.Width + 4, size.Height + 4) });
+        foreach (var result in args.Buttons is { Length: > 0 } ? args.Buttons : [DialogResult.OK])
+        {
+            var button = new Button { Text = result.ToString(), DialogResult = result };
+            button.Location = new Point(16 + 85 * (Controls.Count - 1), size.Height + 36);
+            Controls.Add(button);
+            AcceptButton ??= button;
+        }
+        ClientSize = new Size(Math.Max(size.Width, 85 * (Controls.Count - 1)) + 32, size.Height + 76);
 
+        var first = (Button)AcceptButton;
         var auto = args.AutoCloseOptions;
-        if (auto.Delay <= 0) return;
         var end = DateTime.Now.AddMilliseconds(auto.Delay);
-        var timer = new Timer { Interval = 100 };
+        var timer = new Timer { Interval = 100, Enabled = auto.Delay > 0 };
         timer.Tick += (s, e) =>
         {
-            var left = end - DateTime.Now;
-            if (left <= TimeSpan.Zero)
-            {
-                timer.Stop();
-                first.PerformClick();
-            }
-            else if (auto.ShowTimerOnDefaultButton) first.Text = $"{first.DialogResult} ({Math.Ceiling(left.TotalSeconds)})";
+            double left = Math.Ceiling((end - DateTime.Now).TotalSeconds);
+            if (left <= 0) first.PerformClick();
+            else if (auto.ShowTimerOnDefaultButton) first.Text = $"{first.DialogResult} ({left})";
         };
-        Load += (s, e) => timer.Start();
         FormClosed += (s, e) => timer.Dispose();
     }
 }

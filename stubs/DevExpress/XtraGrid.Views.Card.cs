@@ -1,4 +1,4 @@
-// Stand-in for DevExpress (DevExpress.XtraGrid.Views.Card), written on plain Windows Forms from the project's callers.
+// Stand-in for DevExpress, written from the project's callers.
 namespace DevExpress.XtraGrid.Views.Card;
 
 public class CardView { }

@@ -1,6 +1,4 @@
-// Stand-in for DevExpress (DevExpress.XtraGrid), written on plain Windows Forms from the project's callers.
-using System.Windows.Forms;
-
+// Stand-in for DevExpress, written from the project's callers.
 namespace DevExpress.XtraGrid;
 
 public class GridControl : DataGridView

@@ -1,7 +1,4 @@
-// Stand-in for DevExpress (DevExpress.XtraSplashScreen), written on plain Windows Forms from the project's callers.
-using System;
-using System.Drawing;
-using System.Windows.Forms;
+// Stand-in for DevExpress, written from the project's callers.
 using DevExpress.XtraWaitForm;
 
 namespace DevExpress.XtraSplashScreen;
@@ -16,20 +13,13 @@ public class SplashScreenManager
 
     public static void ShowForm(Form parentForm, Type waitFormType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
     {
-        if (Default != null)
-        {
-            if (throwExceptionIfAlreadyOpened) throw new InvalidOperationException("The wait form is already open.");
-            return;
-        }
+        if (Default != null && throwExceptionIfAlreadyOpened) throw new InvalidOperationException("The wait form is already open.");
+        if (Default != null) return;
         var form = (WaitForm)Activator.CreateInstance(waitFormType);
         form.TopMost = true;
-        form.StartPosition = FormStartPosition.CenterScreen;
-        if (parentForm is { Visible: true })
-        {
-            var bounds = parentForm.Bounds;
-            form.StartPosition = FormStartPosition.Manual;
-            form.Location = new Point(bounds.X + (bounds.Width - form.Width) / 2, bounds.Y + (bounds.Height - form.Height) / 2);
-        }
+        form.StartPosition = FormStartPosition.Manual;
+        var area = parentForm is { Visible: true } ? parentForm.Bounds : Screen.PrimaryScreen.WorkingArea;
+        form.Location = area.Location + new Size((area.Width - form.Width) / 2, (area.Height - form.Height) / 2);
         Default = new SplashScreenManager(form);
         form.Show();
         Application.DoEvents();
@@ -37,12 +27,8 @@ public class SplashScreenManager
 
     public static void CloseForm(bool throwExceptionIfAlreadyClosed)
     {
-        if (Default == null)
-        {
-            if (throwExceptionIfAlreadyClosed) throw new InvalidOperationException("The wait form is not open.");
-            return;
-        }
-        Default.form.Close();
+        if (Default == null && throwExceptionIfAlreadyClosed) throw new InvalidOperationException("The wait form is not open.");
+        Default?.form.Close();
         Default = null;
     }
 

@@ -1,16 +1,10 @@
-// Stand-in for DevExpress (DevExpress.XtraTabbedMdi), written on plain Windows Forms from the project's callers.
-using System.ComponentModel;
-using System.Linq;
-using System.Windows.Forms;
-
+// Stand-in for DevExpress, written from the project's callers.
 namespace DevExpress.XtraTabbedMdi;
 
-// A ToolStrip of tab buttons, docked right above the MdiClient; one button per MDI child.
 public class XtraTabbedMdiManager : Component
 {
     readonly ToolStrip strip = new() { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, Visible = false };
     Form parent;
-    MdiClient client;
 
     public XtraTabbedMdiManager(IContainer container) => container?.Add(this);
 
@@ -21,22 +15,23 @@ public class XtraTabbedMdiManager : Component
         {
             parent = value;
             parent.ControlAdded += (s, e) => Attach();
-            parent.MdiChildActivate += (s, e) => SyncChecked();
+            parent.MdiChildActivate += (s, e) =>
+            {
+                foreach (ToolStripButton tab in strip.Items) tab.Checked = tab.Tag == parent.ActiveMdiChild;
+            };
             Attach();
         }
     }
 
-    // The MdiClient appears only once IsMdiContainer is set, which may come after MdiParent.
+    // A tab per MDI child, in a strip above the MdiClient (which may come after MdiParent).
     void Attach()
     {
         var mdi = parent.Controls.OfType<MdiClient>().FirstOrDefault();
-        if (mdi == null || mdi == client) return;
-        client = mdi;
-        mdi.ControlAdded += (s, e) => AddTab((Form)e.Control);
-        mdi.ControlRemoved += (s, e) => RemoveTab((Form)e.Control);
+        if (mdi == null || strip.Parent != null) return;
         parent.Controls.Add(strip);
-        parent.Controls.SetChildIndex(strip, 0);
-        parent.Controls.SetChildIndex(mdi, 0);
+        strip.BringToFront();
+        mdi.BringToFront();
+        mdi.ControlAdded += (s, e) => AddTab((Form)e.Control);
     }
 
     void AddTab(Form child)
@@ -44,21 +39,13 @@ public class XtraTabbedMdiManager : Component
         var tab = new ToolStripButton(child.Text) { Tag = child };
         tab.Click += (s, e) => child.Activate();
         child.TextChanged += (s, e) => tab.Text = child.Text;
-        child.FormClosed += (s, e) => RemoveTab(child);
+        child.FormClosed += (s, e) =>
+        {
+            strip.Items.Remove(tab);
+            strip.Visible = strip.Items.Count > 0;
+        };
         child.WindowState = FormWindowState.Maximized;
         strip.Items.Add(tab);
         strip.Visible = true;
-    }
-
-    void RemoveTab(Form child)
-    {
-        var tab = strip.Items.Cast<ToolStripItem>().FirstOrDefault(t => t.Tag == child);
-        if (tab != null) strip.Items.Remove(tab);
-        strip.Visible = strip.Items.Count > 0;
-    }
-
-    void SyncChecked()
-    {
-        foreach (ToolStripButton tab in strip.Items) tab.Checked = tab.Tag == parent.ActiveMdiChild;
     }
 }

@@ -1,14 +1,12 @@
-// Stand-in for DevExpress (DevExpress.XtraWaitForm), written on plain Windows Forms from the project's callers.
-using System.Drawing;
-using System.Windows.Forms;
+// Stand-in for DevExpress, written from the project's callers.
 using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraWaitForm;
 
 public class WaitForm : XtraForm
 {
-    readonly Label caption = new() { Text = "Please Wait", Location = new Point(12, 10), Size = new Size(236, 20) };
-    readonly Label description = new() { Text = "Loading ...", Location = new Point(12, 32), Size = new Size(236, 20) };
+    readonly Label caption = new() { Text = "Please Wait", Bounds = new Rectangle(12, 10, 236, 20) };
+    readonly Label description = new() { Text = "Loading ...", Bounds = new Rectangle(12, 32, 236, 20) };
 
     public WaitForm()
     {
@@ -16,9 +14,9 @@ public class WaitForm : XtraForm
         ControlBox = ShowInTaskbar = false;
         ClientSize = new Size(260, 90);
         caption.Font = new Font(Font, FontStyle.Bold);
-        var progress = new ProgressBar { Style = ProgressBarStyle.Marquee, Location = new Point(12, 60), Size = new Size(236, 16) };
-        Controls.AddRange(new Control[] { caption, description, progress });
-        // Mono paints a Marquee bar like a Value bar that never moves, so move the value too.
+        var progress = new ProgressBar { Style = ProgressBarStyle.Marquee, Bounds = new Rectangle(12, 60, 236, 16) };
+        Controls.AddRange([caption, description, progress]);
+        // Mono paints a Marquee bar standing still: move its value too.
         var timer = new Timer { Interval = 100, Enabled = true };
         timer.Tick += (s, e) => progress.Value = (progress.Value + 5) % 101;
         Disposed += (s, e) => timer.Dispose();

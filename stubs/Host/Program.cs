@@ -1,37 +1,31 @@
-// Stand-in for the maker's live service and the customs gateway (outside servers not available here).
+// Stand-in for the maker's live service and the customs gateway (outside servers).
 using System;
 using System.Configuration;
 using System.IO;
 using System.Threading;
 
-namespace SolvoRio.RA_Host
+namespace SolvoRio.RA_Host;
+
+public static class Program
 {
-    public static class Program
+    // Runs until a "quit" line or the end of interactive input; with input redirected, until Ctrl+C.
+    public static void Main()
     {
-        /// <summary>
-        /// Starts the host on the App.config prefix and data folder. Stops on a "quit" line, or when an
-        /// interactive stdin closes; with stdin redirected or closed it keeps running until Ctrl+C.
-        /// </summary>
-        public static void Main()
+        var settings = ConfigurationManager.AppSettings;
+        Host_Server.Start(settings["Host_Prefix"], Path.Combine(AppDomain.CurrentDomain.BaseDirectory, settings["Data_Folder"]));
+        Console.WriteLine("listening on " + settings["Host_Prefix"]);
+        string line;
+        while ((line = Console.ReadLine()) != null && line.Trim() != "quit") { }
+        if (line == null && Console.IsInputRedirected)
         {
-            string prefix = ConfigurationManager.AppSettings["Host_Prefix"];
-            string data = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationManager.AppSettings["Data_Folder"]));
-            Host_Server.Start(prefix, data);
-            Console.WriteLine("listening on " + prefix);
-
-            var done = new ManualResetEvent(false);
-            Console.CancelKeyPress += (s, e) => { e.Cancel = true; done.Set(); };
-            new Thread(() =>
+            var stop = new ManualResetEvent(false);
+            Console.CancelKeyPress += (s, e) =>
             {
-                string line;
-                while ((line = Console.ReadLine()) != null)
-                    if (line.Trim() == "quit") { done.Set(); return; }
-                if (!Console.IsInputRedirected) done.Set();
-            }) { IsBackground = true }.Start();
-
-            done.WaitOne();
-            Host_Server.Stop();
+                e.Cancel = true;
+                stop.Set();
+            };
+            stop.WaitOne();
         }
+        Host_Server.Stop();
     }
 }

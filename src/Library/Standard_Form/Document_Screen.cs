@@ -49,7 +49,7 @@ namespace SolvoRio.Library.Standard_Form
                 string s_Name = Column["name"].ToString();
                 string s_Codes = Code_Table.ContainsKey(s_Name) ? Code_Table[s_Name] : s_Name;
                 Control Field = new TextBox();
-                if (s_Name != s_Key && DB.Get_Table("SELECT name FROM sqlite_master WHERE type = 'table' AND name = @p0", s_Codes).Rows.Count > 0)
+                if (s_Codes != s_Table && DB.Get_Table("SELECT name FROM sqlite_master WHERE type = 'table' AND name = @p0", s_Codes).Rows.Count > 0)
                 {
                     ComboBox Combo = new ComboBox();
                     Combo.Items.AddRange(DB.Get_Table("SELECT * FROM " + s_Codes).Rows.Cast<DataRow>().Select(r => (object)r[0].ToString()).ToArray());
