@@ -383,7 +383,7 @@ namespace SolvoRio.eManifest_System
             // trailing semicolon here separates the startup path appended at launch.
             string ExeParam = string.Format("{0};{1};", LiveUpdate_Folder, Appl_ID);
             Process RptProcess = new Process();
-            string ExeFileName = ExeFilePath + "\\RAUpdate_MainShell.exe";
+            string ExeFileName = Path.Combine(ExeFilePath, "RAUpdate_MainShell.exe");
             if (System.IO.File.Exists(ExeFileName))
             {
                 RptProcess.StartInfo.FileName = ExeFileName;

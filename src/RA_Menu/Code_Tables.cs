@@ -115,7 +115,7 @@ namespace SolvoRio.RA_Menu
     {
         public static class Vessel_Class
         {
-            public static void Vessel_Type(Form form) => Table_Screen.Edit(form, "Vessel_Type", "Vessel Type");
+            public static void Vessel_Type(Form form) => Table_Screen.Edit(form, "SMK_Vessel_Type", "SMK Vessel Type");
         }
     }
 
@@ -189,7 +189,7 @@ namespace SolvoRio.RA_Menu
 
         public static class Vessel_Class
         {
-            public static void Vessel_Type(Form form) => Table_Screen.Edit(form, "SMK_Vessel_Type", "SMK Vessel Type");
+            public static void Vessel_Type(Form form) => Table_Screen.Edit(form, "Vessel_Type", "Vessel Type");
         }
     }
 }

@@ -10,7 +10,7 @@ namespace SolvoRio.RA_Menu
     {
         public static class Ocean_MFT
         {
-            public static void Posting_MFTRecord(Form form) => XtraMessageBox.Show(Library.Settings_Form.Ocean_MFT.Posting_MFTRecord() + " Ocean BL record(s) posted.", "Posting MFT Record");
+            public static void Posting_MFTRecord(Form form) => Library.Settings_Form.Ocean_MFT.Posting_MFTRecord();
             public static void Reindex_JourneySCN(Form form) => XtraMessageBox.Show(Library.Settings_Form.Ocean_MFT.Reindex_JourneySCN() + " Ocean BL(s) reindexed.", "Reindex Journey SCN");
         }
     }

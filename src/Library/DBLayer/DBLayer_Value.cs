@@ -35,6 +35,14 @@ namespace SolvoRio.Library.DBLayer
                     _Table.Load(Reader);
                 }
             }
+            // The grids add rows before their key is typed: the table keeps no constraint of its own.
+            _Table.PrimaryKey = null;
+            _Table.Constraints.Clear();
+            foreach (DataColumn Column in _Table.Columns)
+            {
+                Column.AllowDBNull = true;
+                Column.ReadOnly = false;
+            }
             return _Table;
         }
 

@@ -82,13 +82,19 @@ namespace SolvoRio.Library.Settings_Form
 
         /// <summary>
         /// Posts every CSV file of the API folder not posted before as Ocean BL records: its header
-        /// names the Ocean_BL columns, each line is one BL. Returns the records posted.
+        /// names the Ocean_BL columns, each line is one BL. Says how many records it posted.
         /// </summary>
-        public static int Posting_MFTRecord()
+        public static void Posting_MFTRecord()
         {
             DBLayer_Value DB = new DBLayer_Value();
             int iRecords = 0;
-            foreach (string s_File in Directory.GetFiles(RA_Control.Setting.Get_Value("API_Path"), "*.csv").OrderBy(f => f))
+            string s_Folder = RA_Control.Setting.Get_Value("API_Path");
+            if (!Directory.Exists(s_Folder))
+            {
+                XtraMessageBox.Show("The API folder \"" + s_Folder + "\" is not found: set it up under Setup API Path.", "Posting MFT Record");
+                return;
+            }
+            foreach (string s_File in Directory.GetFiles(s_Folder, "*.csv").OrderBy(f => f))
             {
                 if (DB.Get_Table("SELECT 1 FROM API_Posting WHERE File_Name = @p0", Path.GetFileName(s_File)).Rows.Count > 0)
                 {
@@ -108,7 +114,7 @@ namespace SolvoRio.Library.Settings_Form
                 DB.Execute("INSERT INTO API_Posting (File_Name, Post_Date, Records) VALUES (@p0, @p1, @p2)",
                     Path.GetFileName(s_File), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Lines.Length - 1);
             }
-            return iRecords;
+            XtraMessageBox.Show(iRecords + " Ocean BL record(s) posted.", "Posting MFT Record");
         }
     }
 }

@@ -46,8 +46,10 @@ namespace SolvoRio.Library.eTable
         public static Table_Screen Edit(Form form, string s_Table, string s_Caption)
         {
             Table_Screen Screen = new Table_Screen(s_Table, s_Caption);
-            Screen.Grid.ReadOnly = false;
+            // Rows are added by New Row: Mono's grid adds a second, blank row when its new-row line is clicked.
+            Screen.Grid.AllowUserToAddRows = false;
             Screen.Tools.Items.Insert(0, new ToolStripButton("Save", null, (s, e) => Screen.Save()));
+            Screen.Tools.Items.Insert(1, new ToolStripButton("New Row", null, (s, e) => Screen.Data.Rows.Add()));
             return Open(form, Screen);
         }
 
@@ -116,9 +118,16 @@ namespace SolvoRio.Library.eTable
         {
             Grid.EndEdit();
             string s_Key = Data.Columns[0].ColumnName;
-            if (Data.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && r[0].ToString().Trim() == ""))
+            // A new row left blank is no entry.
+            foreach (DataRow Row in Data.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added && r.ItemArray.All(v => v.ToString().Trim() == "")).ToList())
             {
-                XtraMessageBox.Show(s_Key + " is required.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Data.Rows.Remove(Row);
+            }
+            string[] Keys = Data.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => r[0].ToString().Trim()).ToArray();
+            string s_Twice = Keys.GroupBy(k => k).Where(g => g.Count() > 1).Select(g => g.Key).FirstOrDefault();
+            if (Keys.Contains("") || s_Twice != null)
+            {
+                XtraMessageBox.Show(Keys.Contains("") ? s_Key + " is required." : s_Key + " " + s_Twice + " is entered twice.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
             new DBLayer_Value().Save_Table(Data);
