@@ -106,6 +106,10 @@ namespace SolvoRio.Tests
             BarEditItem Banner = Get<BarEditItem>(Main, "UMStatusBar_Message");
             RibbonPageGroup MsgCenter = Get<RibbonPageGroup>(Main, "ribbonPageGroup_MsgCenter");
             Assert.True(MsgCenter.Enabled);
+            MsgCenter.Enabled = false;
+            StatusBar_SetValue.Invoke(Main, new object[] { true });
+            Assert.Equal("New Version -> 3.26", Banner.Caption);
+            Assert.True(MsgCenter.Enabled);
             Set_Release(s_Data, "3.25", "A");
             StatusBar_SetValue.Invoke(Main, new object[] { true });
             Assert.Equal("New Version -> 3.25", Banner.Caption);

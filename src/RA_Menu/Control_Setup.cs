@@ -36,6 +36,7 @@ namespace SolvoRio.RA_Menu
     {
         public static class Control_Class
         {
+            // Stand-in for the customs sign-in service: it verifies nothing and stores the customs user ID against the company.
             public static void uCustoms_Verify_Account(Form form, DBLayer_Value profile) { Control_Record.Open(form, Library_Resources.RA_LicensInfo.Company_Profile, "uCustoms Sign In", new[] { "uCustoms_UserID" }); }
         }
     }
