@@ -49,7 +49,7 @@ namespace SolvoRio.RA_Control
         public static bool CheckExit_ControlTable(string s_Table)
         {
             DBLayer_Value DB = new DBLayer_Value();
-            if (DB.Get_Table("SELECT name FROM sqlite_master WHERE type = 'table' AND name = @p0", s_Table).Rows.Count == 0)
+            if (DB.Columns(s_Table).Count == 0)
             {
                 return false;
             }

@@ -25,12 +25,10 @@ namespace SolvoRio.RA_LiveServices
         {
             DataTable _List = Get(s_Name, s_Query);
             DBLayer_Value DB = new DBLayer_Value();
-            string[] Columns = DB.Get_Table("PRAGMA table_info(" + s_Table + ")").Rows.Cast<DataRow>().Select(r => r["name"].ToString())
-                .Where(_List.Columns.Contains).ToArray();
+            string[] Columns = DB.Columns(s_Table).Where(_List.Columns.Contains).ToArray();
             foreach (DataRow Row in _List.Rows)
             {
-                DB.Execute("INSERT OR REPLACE INTO " + s_Table + " (" + string.Join(", ", Columns) + ") VALUES ("
-                    + string.Join(", ", Columns.Select((c, i) => "@p" + i)) + ")", Columns.Select(c => Row[c]).ToArray());
+                DB.Insert("INSERT OR REPLACE", s_Table, Columns, Columns.Select(c => Row[c]).ToArray());
             }
             return _List.Rows.Count;
         }

@@ -27,8 +27,7 @@ namespace SolvoRio.RA_Menu
                     string s_Table = Parts[0].Trim();
                     List<string> Columns = Parts[1].Split(',').Select(c => c.Trim()).ToList();
                     DB.Execute("CREATE TABLE IF NOT EXISTS " + s_Table + " (" + Columns[0] + " PRIMARY KEY)");
-                    List<string> Existing = DB.Get_Table("PRAGMA table_info(" + s_Table + ")").Rows.Cast<DataRow>()
-                        .Select(r => r["name"].ToString()).ToList();
+                    List<string> Existing = DB.Columns(s_Table);
                     foreach (string s_Column in Columns.Skip(1).Where(c => !Existing.Contains(c.Split(' ')[0])))
                     {
                         DB.Execute("ALTER TABLE " + s_Table + " ADD COLUMN " + s_Column);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Mono.Data.Sqlite;
@@ -55,6 +56,19 @@ namespace SolvoRio.Library.DBLayer
             }
         }
 
+        /// <summary>The table's column names, its key first.</summary>
+        public List<string> Columns(string s_Table)
+        {
+            return Get_Table("PRAGMA table_info(" + s_Table + ")").Rows.Cast<DataRow>().Select(r => r["name"].ToString()).ToList();
+        }
+
+        /// <summary>Inserts one row; s_Insert is INSERT, INSERT OR REPLACE or INSERT OR IGNORE.</summary>
+        public int Insert(string s_Insert, string s_Table, IEnumerable<string> Names, object[] Values)
+        {
+            return Execute(s_Insert + " INTO " + s_Table + " (" + string.Join(", ", Names) + ") VALUES ("
+                + string.Join(", ", Values.Select((v, i) => "@p" + i)) + ")", Values);
+        }
+
         /// <summary>
         /// Writes the changed rows of a grid's table back to the table of that name, keyed on its
         /// first column: deleted rows are deleted, new and changed rows replace the stored ones.
@@ -62,8 +76,6 @@ namespace SolvoRio.Library.DBLayer
         public void Save_Table(DataTable _Data)
         {
             string s_Key = _Data.Columns[0].ColumnName;
-            string s_Columns = string.Join(", ", _Data.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-            string s_Values = string.Join(", ", _Data.Columns.Cast<DataColumn>().Select(c => "@p" + c.Ordinal));
             foreach (DataRow Row in _Data.Rows)
             {
                 if (Row.RowState == DataRowState.Deleted || Row.RowState == DataRowState.Modified)
@@ -72,7 +84,7 @@ namespace SolvoRio.Library.DBLayer
                 }
                 if (Row.RowState == DataRowState.Added || Row.RowState == DataRowState.Modified)
                 {
-                    Execute("INSERT OR REPLACE INTO " + _Data.TableName + " (" + s_Columns + ") VALUES (" + s_Values + ")", Row.ItemArray);
+                    Insert("INSERT OR REPLACE", _Data.TableName, _Data.Columns.Cast<DataColumn>().Select(c => c.ColumnName), Row.ItemArray);
                 }
             }
             _Data.AcceptChanges();

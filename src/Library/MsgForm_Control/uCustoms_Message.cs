@@ -54,7 +54,7 @@ namespace SolvoRio.Library.MsgForm_Control
                     Guid.NewGuid().ToString(), s_MsgType, s_DocTable, Doc.Attribute("Doc_No").Value, Message.ToString(), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                 if (s_DocTable != "")
                 {
-                    DB.Execute("UPDATE " + s_DocTable + " SET Status = 'SUBMITTED' WHERE " + Key(DB, s_DocTable) + " = @p0", Doc.Attribute("Doc_No").Value);
+                    DB.Execute("UPDATE " + s_DocTable + " SET Status = 'SUBMITTED' WHERE " + DB.Columns(s_DocTable)[0] + " = @p0", Doc.Attribute("Doc_No").Value);
                 }
             }
             return true;
@@ -67,11 +67,6 @@ namespace SolvoRio.Library.MsgForm_Control
                 DataTable _Ref = DB.Get_Table("SELECT uC_Reference FROM " + s_Table + " WHERE " + s_Link + " = @p0", Doc[s_Link]);
                 Doc[s_Field] = _Ref.Rows.Count == 0 ? "" : _Ref.Rows[0][0].ToString();
             }
-        }
-
-        static string Key(DBLayer_Value DB, string s_Table)
-        {
-            return DB.Get_Table("PRAGMA table_info(" + s_Table + ")").Rows[0]["name"].ToString();
         }
 
         /// <summary>
@@ -93,7 +88,7 @@ namespace SolvoRio.Library.MsgForm_Control
                 if (Sent.Rows.Count > 0)
                 {
                     string s_Table = Sent.Rows[0][0].ToString();
-                    DB.Execute("UPDATE " + s_Table + " SET Status = @p0, uC_Reference = @p1 WHERE " + Key(DB, s_Table) + " = @p2", Row["Status"], Row["Reference"], Row["Doc_No"]);
+                    DB.Execute("UPDATE " + s_Table + " SET Status = @p0, uC_Reference = @p1 WHERE " + DB.Columns(s_Table)[0] + " = @p2", Row["Status"], Row["Reference"], Row["Doc_No"]);
                 }
             }
             return Rows.Rows.Count;

@@ -102,14 +102,12 @@ namespace SolvoRio.Library.Settings_Form
                 }
                 string[] Lines = File.ReadAllLines(s_File).Where(l => l.Trim() != "").ToArray();
                 // Only the header's names that are Ocean_BL columns are posted.
-                List<string> BL_Columns = DB.Get_Table("PRAGMA table_info(Ocean_BL)").Rows.Cast<DataRow>().Select(r => r["name"].ToString()).ToList();
-                int[] Posted = Lines[0].Split(',').Select((c, i) => BL_Columns.Contains(c.Trim()) ? i : -1).Where(i => i >= 0).ToArray();
-                string s_Columns = string.Join(", ", Posted.Select(i => Lines[0].Split(',')[i].Trim()));
+                string[] Header = Lines[0].Split(',').Select(c => c.Trim()).ToArray();
+                int[] Posted = Enumerable.Range(0, Header.Length).Where(i => DB.Columns("Ocean_BL").Contains(Header[i])).ToArray();
                 foreach (string s_Line in Lines.Skip(1))
                 {
                     string[] Values = s_Line.Split(',');
-                    iRecords += DB.Execute("INSERT OR IGNORE INTO Ocean_BL (" + s_Columns + ") VALUES (" + string.Join(", ", Posted.Select((c, i) => "@p" + i)) + ")",
-                        Posted.Select(i => (object)Values[i].Trim()).ToArray());
+                    iRecords += DB.Insert("INSERT OR IGNORE", "Ocean_BL", Posted.Select(i => Header[i]), Posted.Select(i => (object)Values[i].Trim()).ToArray());
                 }
                 DB.Execute("INSERT INTO API_Posting (File_Name, Post_Date, Records) VALUES (@p0, @p1, @p2)",
                     Path.GetFileName(s_File), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Lines.Length - 1);

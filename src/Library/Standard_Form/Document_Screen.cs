@@ -42,14 +42,13 @@ namespace SolvoRio.Library.Standard_Form
             this.eMode = eMode;
             Text = s_Caption + " - " + eMode;
             DBLayer_Value DB = new DBLayer_Value();
-            DataTable Columns = DB.Get_Table("PRAGMA table_info(" + s_Table + ")");
-            s_Key = Columns.Rows[0]["name"].ToString();
-            foreach (DataRow Column in Columns.Rows)
+            List<string> Columns = DB.Columns(s_Table);
+            s_Key = Columns[0];
+            foreach (string s_Name in Columns)
             {
-                string s_Name = Column["name"].ToString();
                 string s_Codes = Code_Table.ContainsKey(s_Name) ? Code_Table[s_Name] : s_Name;
                 Control Field = new TextBox();
-                if (s_Codes != s_Table && DB.Get_Table("SELECT name FROM sqlite_master WHERE type = 'table' AND name = @p0", s_Codes).Rows.Count > 0)
+                if (s_Codes != s_Table && DB.Columns(s_Codes).Count > 0)
                 {
                     ComboBox Combo = new ComboBox();
                     Combo.Items.AddRange(DB.Get_Table("SELECT * FROM " + s_Codes).Rows.Cast<DataRow>().Select(r => (object)r[0].ToString()).ToArray());
@@ -156,8 +155,7 @@ namespace SolvoRio.Library.Standard_Form
             }
             else
             {
-                DB.Execute("INSERT INTO " + s_Table + " (" + string.Join(", ", Names) + ") VALUES ("
-                    + string.Join(", ", Names.Select((n, i) => "@p" + i)) + ")", Params);
+                DB.Insert("INSERT", s_Table, Names, Params);
             }
             After_Save?.Invoke(Values);
             Close();
