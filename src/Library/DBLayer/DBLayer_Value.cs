@@ -56,6 +56,12 @@ namespace SolvoRio.Library.DBLayer
             }
         }
 
+        /// <summary>The rows of a table that the filter (a WHERE clause with @p0, @p1, ...) selects; all without one.</summary>
+        public DataTable Select(string s_Table, string s_Filter = "", params object[] Values)
+        {
+            return Get_Table("SELECT * FROM " + s_Table + (s_Filter == "" ? "" : " WHERE " + s_Filter), Values);
+        }
+
         /// <summary>The table's column names, its key first.</summary>
         public List<string> Columns(string s_Table)
         {

@@ -19,7 +19,7 @@ namespace SolvoRio.Library.Settings_Form
     {
         public static Document_Screen Open(Form form, string s_Table, string s_Caption, string[] Editable, string s_Key = "", string s_Filter = "", params object[] Filter_Values)
         {
-            DataTable Rows = new DBLayer_Value().Get_Table("SELECT * FROM " + s_Table + (s_Filter == "" ? "" : " WHERE " + s_Filter), Filter_Values);
+            DataTable Rows = new DBLayer_Value().Select(s_Table, s_Filter, Filter_Values);
             Document_Screen Screen = new Document_Screen(s_Table, s_Caption, Rows.Rows.Count > 0 ? Entry_Mode.Edit : Entry_Mode.New, Editable, s_Filter, Filter_Values);
             if (Rows.Rows.Count > 0)
             {

@@ -51,7 +51,7 @@ namespace SolvoRio.Library.Standard_Form
                 if (s_Codes != s_Table && DB.Columns(s_Codes).Count > 0)
                 {
                     ComboBox Combo = new ComboBox();
-                    Combo.Items.AddRange(DB.Get_Table("SELECT * FROM " + s_Codes).Rows.Cast<DataRow>().Select(r => (object)r[0].ToString()).ToArray());
+                    Combo.Items.AddRange(DB.Select(s_Codes).Rows.Cast<DataRow>().Select(r => (object)r[0].ToString()).ToArray());
                     Field = Combo;
                 }
                 Field.Width = 300;
@@ -69,7 +69,7 @@ namespace SolvoRio.Library.Standard_Form
                 Controls.Add(Entry);
                 return;
             }
-            Pick.DataSource = DB.Get_Table("SELECT * FROM " + s_Table + (s_Filter == "" ? "" : " WHERE " + s_Filter), Filter_Values);
+            Pick.DataSource = DB.Select(s_Table, s_Filter, Filter_Values);
             Pick.CellDoubleClick += (s, e) => Select_Record();
             Controls.Add(Pick);
             Controls.Add(Select_Button);

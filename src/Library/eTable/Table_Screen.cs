@@ -20,13 +20,15 @@ namespace SolvoRio.Library.eTable
         public DataTable Data;
         /// <summary>A tick column put before the table's own, which alone stays editable.</summary>
         public string Tick_Column = "";
-        readonly string s_SQL;
+        readonly string s_Table;
+        readonly string s_Filter;
         readonly object[] Values;
 
         public Table_Screen(string s_Table, string s_Caption, string s_Filter = "", params object[] Filter_Values)
         {
             Text = s_Caption;
-            s_SQL = "SELECT * FROM " + s_Table + (s_Filter == "" ? "" : " WHERE " + s_Filter);
+            this.s_Table = s_Table;
+            this.s_Filter = s_Filter;
             Values = Filter_Values;
             Controls.Add(Grid);
             Controls.Add(Tools);
@@ -100,8 +102,8 @@ namespace SolvoRio.Library.eTable
 
         public void Reload()
         {
-            Data = new DBLayer_Value().Get_Table(s_SQL, Values);
-            Data.TableName = s_SQL.Split(' ')[3];
+            Data = new DBLayer_Value().Select(s_Table, s_Filter, Values);
+            Data.TableName = s_Table;
             if (Tick_Column != "")
             {
                 foreach (DataColumn Column in Data.Columns)
