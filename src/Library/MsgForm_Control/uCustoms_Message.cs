@@ -54,7 +54,7 @@ namespace SolvoRio.Library.MsgForm_Control
                     Guid.NewGuid().ToString(), s_MsgType, s_DocTable, Doc.Attribute("Doc_No").Value, Message.ToString(), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                 if (s_DocTable != "")
                 {
-                    DB.Execute("UPDATE " + s_DocTable + " SET Status = 'SUBMITTED' WHERE " + DB.Columns(s_DocTable)[0] + " = @p0", Doc.Attribute("Doc_No").Value);
+                    DB.Execute("UPDATE " + s_DocTable + " SET Status = @p0 WHERE " + DB.Columns(s_DocTable)[0] + " = @p1", "SUBMITTED", Doc.Attribute("Doc_No").Value);
                 }
             }
             return true;
@@ -77,8 +77,15 @@ namespace SolvoRio.Library.MsgForm_Control
         {
             DBLayer_Value DB = new DBLayer_Value();
             DataSet _Response = new DataSet();
-            _Response.ReadXml(new StringReader(RA_Tools.Network.Send(RA_Tools.Network.URL("Gateway_URL") + "responses?uCustomsID="
-                + Uri.EscapeDataString(RA_Global.Company_Info.uCustomsID ?? ""))));
+            try
+            {
+                _Response.ReadXml(new StringReader(RA_Tools.Network.Send(RA_Tools.Network.URL("Gateway_URL") + "responses?uCustomsID="
+                    + Uri.EscapeDataString(RA_Global.Company_Info.uCustomsID ?? ""))));
+            }
+            catch (WebException ex)
+            {
+                XtraMessageBox.Show("The customs gateway does not answer: " + ex.Message, "Response Download", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             DataTable Rows = _Response.Tables.Count == 0 ? new DataTable() : _Response.Tables[0];
             foreach (DataRow Row in Rows.Rows)
             {
@@ -101,7 +108,7 @@ namespace SolvoRio.Library.MsgForm_Control
         /// </summary>
         public static Table_Screen Submit(Form form, string s_MsgType, string s_Table, string s_Caption, bool lOwn_Doc = true)
         {
-            Table_Screen Screen = new Table_Screen(s_Table, s_Caption, lOwn_Doc ? "IFNULL(Status, '') <> 'ACCEPTED'" : "Status = 'ACCEPTED'");
+            Table_Screen Screen = new Table_Screen(s_Table, s_Caption, lOwn_Doc ? "IFNULL(Status, '') <> @p0" : "Status = @p0", "ACCEPTED");
             Screen.Tick_Column = "Send";
             Screen.Reload();
             Screen.Grid.AllowUserToAddRows = false;
