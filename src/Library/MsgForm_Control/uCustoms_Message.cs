@@ -48,13 +48,14 @@ namespace SolvoRio.Library.MsgForm_Control
                 XtraMessageBox.Show("The customs gateway refused the message: " + s_Reason, s_MsgType, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
+            string s_Key = s_DocTable == "" ? "" : DB.Columns(s_DocTable)[0];
             foreach (XElement Doc in Message.Elements("Document"))
             {
                 DB.Execute("INSERT INTO uCustoms_Message (Msg_No, Msg_Type, Doc_Table, Doc_No, Msg_XML, Send_Date) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
                     Guid.NewGuid().ToString(), s_MsgType, s_DocTable, Doc.Attribute("Doc_No").Value, Message.ToString(), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                 if (s_DocTable != "")
                 {
-                    DB.Execute("UPDATE " + s_DocTable + " SET Status = @p0 WHERE " + DB.Columns(s_DocTable)[0] + " = @p1", "SUBMITTED", Doc.Attribute("Doc_No").Value);
+                    DB.Execute("UPDATE " + s_DocTable + " SET Status = @p0 WHERE " + s_Key + " = @p1", "SUBMITTED", Doc.Attribute("Doc_No").Value);
                 }
             }
             return true;

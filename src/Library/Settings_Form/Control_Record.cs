@@ -94,6 +94,7 @@ namespace SolvoRio.Library.Settings_Form
                 XtraMessageBox.Show("The API folder \"" + s_Folder + "\" is not found: set it up under Setup API Path.", "Posting MFT Record");
                 return;
             }
+            List<string> BL_Columns = DB.Columns("Ocean_BL");
             foreach (string s_File in Directory.GetFiles(s_Folder, "*.csv").OrderBy(f => f))
             {
                 if (DB.Get_Table("SELECT 1 FROM API_Posting WHERE File_Name = @p0", Path.GetFileName(s_File)).Rows.Count > 0)
@@ -103,7 +104,7 @@ namespace SolvoRio.Library.Settings_Form
                 string[] Lines = File.ReadAllLines(s_File).Where(l => l.Trim() != "").ToArray();
                 // Only the header's names that are Ocean_BL columns are posted.
                 string[] Header = Lines[0].Split(',').Select(c => c.Trim()).ToArray();
-                int[] Posted = Enumerable.Range(0, Header.Length).Where(i => DB.Columns("Ocean_BL").Contains(Header[i])).ToArray();
+                int[] Posted = Enumerable.Range(0, Header.Length).Where(i => BL_Columns.Contains(Header[i])).ToArray();
                 foreach (string s_Line in Lines.Skip(1))
                 {
                     string[] Values = s_Line.Split(',');
