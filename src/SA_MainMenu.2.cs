@@ -403,6 +403,7 @@ namespace SolvoRio.eManifest_System
                 System.Windows.Forms.MessageBox.Show("Update Manager does no installed " + "\n" +
                     ExeFilePath, "Update Manager");
             }
+            RptProcess.Dispose();
         }
         private bool start_UpdateManager()
         {

@@ -366,9 +366,9 @@ namespace SolvoRio.eManifest_System
         /// </summary>
         private void barButtonItem8_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            bool _internet = RA_Tools.General.Check_Internet(this);
-            // The internet check runs before the visibility test. Without a connection the click
-            // returns here, so an open panel cannot be hidden either.
+            // Only showing the panel needs the internet check. Without a connection the click
+            // returns here, while an open panel is hidden in any case.
+            bool _internet = accordionControl1.Visible || RA_Tools.General.Check_Internet(this);
             if (!_internet) { return; }
             DataSet _Content = new DataSet();
 
@@ -603,9 +603,8 @@ namespace SolvoRio.eManifest_System
             /////////////////////////////////////////////////////////////
 
             UMStatusBar_Message.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-            // The banner is filled and made visible before the comparison below. It therefore
-            // appears for any release not marked "Z", even one that is not higher than the running
-            // version. Only the message center depends on the comparison.
+            // The banner is filled and made visible before the comparison below, which hides it
+            // again when the release is not higher than the running version.
             UMStatusBar_Message.Caption = "New Version -> " + _Version.Version;
             UMStatusBar_Message.EditValue = _Version.Release_Notes;
             // UM_Text gets only the read-only fore colour here; the hover colour is set on
@@ -624,8 +623,8 @@ namespace SolvoRio.eManifest_System
             int _Latest_Value = GetValue_Version(_Latest);
             int _Appl_Value = GetValue_Version(_Appl);
 
-            // This is a strict greater-than, so an equal value (for example 325 against 325)
-            // switches the message center off.
+            // This is a strict greater-than, so an equal value (for example 30025 against 30025)
+            // switches the message center off and hides the banner.
             if (_Latest_Value > _Appl_Value)
             {
                 MessageCenter_OnOff(true);
@@ -633,6 +632,7 @@ namespace SolvoRio.eManifest_System
             else
             {
                 MessageCenter_OnOff(false);
+                StatusBar_Message();
             }
             
             /////////////////////////////////////////////////////////////
@@ -640,8 +640,8 @@ namespace SolvoRio.eManifest_System
 
         /// <summary>
         /// Turns a dotted version string into an int so two versions can be compared. Only the text
-        /// before the first '.' and the text between the first and second '.' count. For example,
-        /// "3.25" becomes "325" and then 325, and "1.2.9" becomes 12.
+        /// before the first '.' and the text between the first and second '.' count, as numbers. For
+        /// example, "3.25" becomes 30025, "4.1" becomes 40001 and "1.2.9" becomes 10002.
         /// </summary>
         private int GetValue_Version(string _Version)
         {
@@ -651,13 +651,10 @@ namespace SolvoRio.eManifest_System
             // IndexOutOfRangeException. A null string throws before the split.
             string[] _Data = _Version.Split('.');
 
-            // The parts are joined as text, not added, so "3.25" gives 325 and not 28. Spaces
-            // around each part are trimmed first.
-            string _Value_String = _Data[0].ToString().Trim() + _Data[1].ToString().Trim();
-            // Convert.ToInt32 throws FormatException if the joined text is not all digits, such as
-            // "3.2a". It throws OverflowException if the joined text is above int.MaxValue
-            // (2147483647).
-            _Value = Convert.ToInt32(_Value_String);
+            // The major part is multiplied by 10000 and the minor added, so "4.1" is above "3.25". Joined as
+            // text they would give 41 and 325. Spaces around each part are trimmed first.
+            // Convert.ToInt32 throws FormatException if a part is not all digits, such as "3.2a".
+            _Value = Convert.ToInt32(_Data[0].ToString().Trim()) * 10000 + Convert.ToInt32(_Data[1].ToString().Trim());
             return _Value;
         }
 

@@ -112,12 +112,15 @@ namespace SolvoRio.Tests
             Assert.True(MsgCenter.Enabled);
             Set_Release(s_Data, "3.25", "A");
             StatusBar_SetValue.Invoke(Main, new object[] { true });
-            Assert.Equal("New Version -> 3.25", Banner.Caption);
+            Assert.Equal("", Banner.Caption);
             Assert.False(MsgCenter.Enabled);
+            Set_Release(s_Data, "4.1", "A");
+            StatusBar_SetValue.Invoke(Main, new object[] { true });
+            Assert.True(MsgCenter.Enabled);
             Set_Release(s_Data, "3.27", "Z");
             StatusBar_SetValue.Invoke(Main, new object[] { true });
-            Assert.Equal("New Version -> 3.25", Banner.Caption);
-            Assert.False(MsgCenter.Enabled);
+            Assert.Equal("New Version -> 4.1", Banner.Caption);
+            Assert.True(MsgCenter.Enabled);
         }
 
         static void Set_Release(string s_Data, string s_Version, string s_Priority)
