@@ -651,8 +651,8 @@ namespace SolvoRio.eManifest_System
             // IndexOutOfRangeException. A null string throws before the split.
             string[] _Data = _Version.Split('.');
 
-            // The major part is multiplied by 10000 and the minor added, so "4.1" is above "3.25". Joined as
-            // text they would give 41 and 325. Spaces around each part are trimmed first.
+            // The major part is multiplied by 10000 and the minor added, so "4.1" is above "3.25".
+            // Joined as text they would give 41 and 325. Spaces around each part are trimmed first.
             // Convert.ToInt32 throws FormatException if a part is not all digits, such as "3.2a".
             _Value = Convert.ToInt32(_Data[0].ToString().Trim()) * 10000 + Convert.ToInt32(_Data[1].ToString().Trim());
             return _Value;
