@@ -12,7 +12,7 @@ using Xunit;
 
 namespace SolvoRio.Tests
 {
-    /// <summary>Areas D and E: the customs gateway and the live service, through the stand-in host.</summary>
+    /// <summary>The customs gateway and the live service, through the stand-in host.</summary>
     public class Customs_Tests : Test_Base
     {
         readonly Form Owner = new Form { IsMdiContainer = true };

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SolvoRio.Tests
 {
-    /// <summary>Areas B, C and F: screens opened through their RA_Menu methods on an MDI owner.</summary>
+    /// <summary>Screens opened through their RA_Menu methods on an MDI owner.</summary>
     public class Screen_Tests : Test_Base
     {
         readonly Form Owner = new Form { IsMdiContainer = true };

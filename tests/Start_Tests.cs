@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SolvoRio.Tests
 {
-    /// <summary>Area A: the login and the main window's load step.</summary>
+    /// <summary>The login and the main window's load step.</summary>
     public class Start_Tests : Test_Base
     {
         void Setup_Company(string s_uCustomsID, bool lLicense)
