@@ -177,16 +177,16 @@ namespace SolvoRio.eManifest_System
 
                 // The width comes from the message length. Over 100 characters adds 400, so 150
                 // gives 550, while 100 or fewer always gives 200.
-                int s_Width = RA_Global.UpdateManager.UP_Message.Length;
-                if (s_Width > 100)
+                int iWidth = RA_Global.UpdateManager.UP_Message.Length;
+                if (iWidth > 100)
                 {
-                    s_Width = s_Width + 400;
+                    iWidth = iWidth + 400;
                 }
                 else
                 {
-                    s_Width = 200;
+                    iWidth = 200;
                 }
-                UMStatusBar_Message.EditWidth = s_Width;        
+                UMStatusBar_Message.EditWidth = iWidth;        
 
                 MessageCenter_OnOff(true);
             }
@@ -318,7 +318,6 @@ namespace SolvoRio.eManifest_System
             if (lResult == false)
             {
                 System.Windows.Forms.MessageBox.Show(" [ Urgent ] --> Company Detail BLANK...  \r\n                         Please Setup FIRST...");
-                lResult = false;
                 Library_Resources.GlobalParameter.With_LicNo = false;
                 return lResult;
             }
@@ -327,13 +326,11 @@ namespace SolvoRio.eManifest_System
             if (lResult == false)
             {
                 System.Windows.Forms.MessageBox.Show("[ Urgent ] --> License No BLANK...  \r\n                       Please Setup FIRST...");
-                lResult = false;
                 Library_Resources.GlobalParameter.With_LicNo = false;
                 return lResult;
             }
             Library_Resources.GlobalParameter.With_LicNo = true;
-            lResult = true;
-            return lResult;
+            return true;
 
 
         }

@@ -581,9 +581,7 @@ namespace SolvoRio.eManifest_System
 
         private void barCheckItem3_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var _Version = RA_LiveServices.Version_Release.uCustomsSA.Download();
-            // Passing true makes StatusBar_SetValue run its own download and comparison. The value
-            // fetched on the line above is not passed on.
+            // Passing true makes StatusBar_SetValue run its own download and comparison.
             StatusBar_SetValue(true);
         }
 
@@ -645,8 +643,6 @@ namespace SolvoRio.eManifest_System
         /// </summary>
         private int GetValue_Version(string _Version)
         {
-            int _Value = 0;
-
             // The string must contain at least one '.', or reading _Data[1] throws
             // IndexOutOfRangeException. A null string throws before the split.
             string[] _Data = _Version.Split('.');
@@ -654,8 +650,7 @@ namespace SolvoRio.eManifest_System
             // The major part is multiplied by 10000 and the minor added, so "4.1" is above "3.25".
             // Joined as text they would give 41 and 325. Spaces around each part are trimmed first.
             // Convert.ToInt32 throws FormatException if a part is not all digits, such as "3.2a".
-            _Value = Convert.ToInt32(_Data[0].ToString().Trim()) * 10000 + Convert.ToInt32(_Data[1].ToString().Trim());
-            return _Value;
+            return Convert.ToInt32(_Data[0].Trim()) * 10000 + Convert.ToInt32(_Data[1].Trim());
         }
 
         private void SO_StatusInquiry_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
